@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Microsoft.Win32;
 using Xunit;
 
@@ -63,6 +64,20 @@ namespace WordTester.Tests
             return menu;
         }
 
+        /// <summary>
+        /// Replaces wordbooks.dat by one book "Book" (id 0) of words "query=answer+answer".
+        /// </summary>
+        protected static void WriteBook(string lengA, params string[] words)
+        {
+            int id = 1;
+            new XDocument(new XElement("wordbooks", new XElement("wordbook", new XAttribute("id", 0), new XAttribute("onid", 0),
+                new XAttribute("name", "Book"), new XAttribute("lengQ", "Czech"), new XAttribute("lengA", lengA),
+                new XElement("history", new XAttribute("autor", "Local"), new XAttribute("date", "1.8.2026 12:00:00")),
+                words.Select(w => new XElement("word", new XAttribute("id", id++), new XElement("query", w.Split('=')[0]),
+                    w.Split('=')[1].Split('+').Select(a => new XElement("answer", a)))))))
+                .Save(Path.Combine(DataDir, "wordbooks.dat"));
+        }
+
         protected static T Open<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().Last();
@@ -109,7 +124,7 @@ namespace WordTester.Tests
                 FieldInfo msg = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (msg != null) { text = (string)msg.GetValue(box); box.DialogResult = result; return; }
                 FileDialog dialog = (FileDialog)box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                    .First(f => typeof(FileDialog).IsAssignableFrom(f.FieldType)).GetValue(box);
+                    .First(f => typeof(CommonDialog).IsAssignableFrom(f.FieldType)).GetValue(box);
                 Control Field(string n) => (Control)typeof(FileDialog).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
                 Field("fileNameComboBox").Text = file;
                 ((Button)Field("openSaveButton")).PerformClick();
