@@ -500,8 +500,9 @@ namespace WordTester
             // messages while the downloads run on the UI thread.
             buttExit.Enabled = false; buttSounds.Enabled = false; ControlBox = false;
             labelSounds.Text = "Downloading starting..";
-            // This path is relative to the current working directory, not to mypath.
-            string pathToDirectory = "sounds\\"+cmbLengA.Text+"\\";
+            // This path is relative to the current working directory, not to mypath. Forward
+            // slashes, as in FormMenu's "data/wordbooks.dat", serve Windows and Mono alike.
+            string pathToDirectory = "sounds/"+cmbLengA.Text+"/";
             if (!Directory.Exists(pathToDirectory)) { Directory.CreateDirectory(pathToDirectory); }
             Application.DoEvents();
             string ss = "";
