@@ -134,5 +134,20 @@ namespace WordTester.Tests
             Click(editor, "buttSave");
             Assert.Equal(new[] { "pes=dog", "kočka=cat", "dům=house+home", "králík=rabbit", "myš, myška=mouse" }, Words(SavedBook("First words")));
         }
+
+        [Fact]
+        public void SoundsDownloadsAWavFileForEachAnswerWordThatHasOne()
+        {
+            FormMenu menu = StartMenu();
+            WriteBook("English", "ahoj světe=Hello, world!", "nic=xyzzy");
+            string dir = Path.Combine(Dir, "sounds", "English");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            Click(menu, "buttWordBook");
+            FormWBAdd editor = EditFirstBook(Open<FormWordBook>());
+            Assert.Equal("complete", Answer(() => Click(editor, "buttSounds")));
+            Assert.Equal(new[] { "hello.wav", "world.wav" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f));
+            Assert.Equal("RIFF", Encoding.ASCII.GetString(File.ReadAllBytes(Path.Combine(dir, "hello.wav")), 0, 4));
+            Assert.Equal("Updating sounds complete", Get<Label>(editor, "labelSounds").Text);
+        }
     }
 }
