@@ -101,10 +101,13 @@ namespace WordTester.Tests
             Raise(Get<Control>(form, name));
         }
 
-        protected static void Type(TextBox box, string text, bool enter = true)
+        /// <summary>
+        /// Types the text into the box and presses Enter.
+        /// </summary>
+        protected static void Type(TextBox box, string text)
         {
             box.Text = text;
-            if (enter) typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs((char)13) });
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs((char)13) });
         }
 
         /// <summary>
