@@ -87,7 +87,7 @@ namespace WordTester.Tests
             FormMenu menu = StartMenu("demo");
             ServerUp(false);
             Assert.Equal("You must by online for enter to this section.", Answer(() => Click(menu, "buttNet")));
-            Assert.Equal(0, Get<ListBox>(Open<FormNet>(), "lstWB").Items.Count);
+            Assert.Empty(Get<ListBox>(Open<FormNet>(), "lstWB").Items);
         }
     }
 }
