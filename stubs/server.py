@@ -17,6 +17,11 @@ def read(name):
         return f.read()
 
 
+def lines(name):
+    """The lines of a data file beside this one, less its '#' comment lines."""
+    return [line.strip() for line in read(name).splitlines() if line.strip() and not line.startswith("#")]
+
+
 def wav(word):
     """Half a second of a tone whose pitch the word gives, as an 8 kHz 8-bit mono WAV file."""
     freq = 300 + sum(map(ord, word)) % 500
@@ -38,8 +43,8 @@ class Handler(http.server.BaseHTTPRequestHandler):
         url = urlsplit(self.path)
         query = {k: v[0] for k, v in parse_qs(url.query).items()}
         # users.txt: a line "CODE=NAME" a user; sounds.txt: a word a line that has a sound.
-        users = dict(line.split("=", 1) for line in read("users.txt").splitlines() if "=" in line)
-        sounds = read("sounds.txt").split()
+        users = dict(line.split("=", 1) for line in lines("users.txt"))
+        sounds = lines("sounds.txt")
         body, kind = None, "text/html"
         if url.hostname == "wordtester.example":
             if url.path == "/info.php":
