@@ -30,7 +30,7 @@ namespace WordTester
             }
             foreach (XElement q in books)
             {
-                lstWB.Items.Add(q.Attribute("name").Value + " (" + q.Attribute("lengQ").Value + " - " + q.Attribute("lengA").Value + "), " + q.Element("history").Attribute("autor").Value);
+                lstWB.Items.Add(FormWordBook.Title(q) + ", " + q.Element("history").Attribute("autor").Value);
             }
         }
 

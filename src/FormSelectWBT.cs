@@ -28,7 +28,7 @@ namespace WordTester
             books = XDocument.Load(fmenu.mypath + "\\wordbooks.dat").Root.Elements("wordbook").ToArray();
             foreach (XElement q in books)
             {
-                lstWB.Items.Add(q.Attribute("name").Value + " (" + q.Attribute("lengQ").Value + " - " + q.Attribute("lengA").Value + ")");
+                lstWB.Items.Add(FormWordBook.Title(q));
             }
         }
 

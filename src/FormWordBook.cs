@@ -33,9 +33,17 @@ namespace WordTester
                 ids = (from q in xml.Root.Elements("wordbook") select q.Attribute("id").Value).ToArray();
                 foreach (XElement q in xml.Root.Elements("wordbook"))
                 {
-                    lstWB.Items.Add(q.Attribute("name").Value + " (" + q.Attribute("lengQ").Value + " - " + q.Attribute("lengA").Value + ")");
+                    lstWB.Items.Add(Title(q));
                 }
             }
+        }
+
+        /// <summary>
+        /// A wordbook as the lists show it: its name and its two languages.
+        /// </summary>
+        public static string Title(XElement book)
+        {
+            return book.Attribute("name").Value + " (" + book.Attribute("lengQ").Value + " - " + book.Attribute("lengA").Value + ")";
         }
 
         private void buttNew_Click(object sender, EventArgs e)
