@@ -50,10 +50,10 @@ namespace WordTester
         /// </summary>
         protected virtual List<XElement> Begin(XElement book)
         {
-            var learned = from q in Prac().Root.Elements("wordbook")
-                          where q.Attribute("id").Value == bookid
-                          from w in q.Elements("word")
-                          select w.Attribute("id").Value;
+            List<string> learned = (from q in Prac().Root.Elements("wordbook")
+                                    where q.Attribute("id").Value == bookid
+                                    from w in q.Elements("word")
+                                    select w.Attribute("id").Value).ToList();
             return book.Elements("word").Where(w => !learned.Contains(w.Attribute("id").Value)).ToList();
         }
 

@@ -20,9 +20,10 @@ namespace WordTester
 
         protected override List<XElement> Begin(XElement book)
         {
+            List<XElement> all = book.Elements("word").ToList();
             right = 0;
-            count = book.Elements("word").Count();
-            return book.Elements("word").ToList();
+            count = all.Count;
+            return all;
         }
 
         protected override void Answered(bool ok)
