@@ -259,11 +259,11 @@ namespace WordTester
 
         private void tbq_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Char 13 is Enter, and an empty query is ignored. A new word has no answer boxes yet,
-            // so the first one is created.
+            // Char 13 is Enter, and an empty query is ignored. A new word, or one without answers,
+            // has no answer boxes yet, so the first one is created.
             if (e.KeyChar == (char)13 && atbq.Text!="")
             {
-                if (tba!=null){tba[0].Focus(); tba_Cilck(tba[0], e);}
+                if (tba!=null && tba.Length>0){tba[0].Focus(); tba_Cilck(tba[0], e);}
                 else buttNext_Click(sender, e);
             }
         }
@@ -405,10 +405,10 @@ namespace WordTester
                 if (tba[i] == atba)
                 {
                     // Disposing removes the box from panel4. mwb changes only when the change is
-                    // accepted.
+                    // accepted. Later boxes shift down by one, and their Tags follow.
                     tba[i].Dispose(); TextBox[] ntba = new TextBox[tba.Length - 1];
                     for (int j = 0; j < i; j++) { ntba[j] = tba[j]; }
-                    for (int j = i; j < ntba.Length; j++) { ntba[j] = tba[j + 1]; }
+                    for (int j = i; j < ntba.Length; j++) { ntba[j] = tba[j + 1]; ntba[j].Tag = j; }
                     tba = ntba;
                 }
             }
@@ -465,15 +465,16 @@ namespace WordTester
                 string pathName = oFD.FileName;
                 // Encoding.Default is the system ANSI code page, so the file must use that
                 // encoding.
-                var sr = new System.IO.StreamReader(pathName, System.Text.Encoding.Default);
+                using (var sr = new System.IO.StreamReader(pathName, System.Text.Encoding.Default))
                 {
                     while (sr.Peek() > -1)
                     {
                         eloc = sr.ReadLine();
 
-                        // An import line is "answer|query|..." and must contain at least two '|'.
-                        // For "x|y+z|w", the answer is {"x"} and the query is "y, z". Anything
-                        // after the second '|' is ignored.
+                        // An import line is "answer|query|..." and must contain at least two '|';
+                        // other lines, blank ones too, are skipped. For "x|y+z|w", the answer is
+                        // {"x"} and the query is "y, z". Anything after the second '|' is ignored.
+                        if (eloc.Split('|').Length < 3) continue;
                         string[] answer = new string[] { eloc.Substring(0, eloc.IndexOf("|")) };
                         eloc = eloc.Substring(answer[0].Length+1);
                         string query = eloc.Substring(0, eloc.IndexOf("|")).Replace("+",", ");

@@ -93,17 +93,29 @@ namespace WordTester.Tests
             Raise(Boxes(editor, "panel4")[0]);
             Click(editor, "butAddW");
 
+            // dům: after the first answer is deleted, Enter in the last one still works.
             Raise(Boxes(editor, "panel3")[2]);
-            Raise(Boxes(editor, "panel4")[1]);
+            Raise(Boxes(editor, "panel4")[0]);
             Click(editor, "buttDel");
+            TextBox home = Boxes(editor, "panel4").Single();
+            Raise(home);
+            Type(home, "home");
             Click(editor, "butAddW");
 
+            // kočka: accepted without answers, Enter in its query makes an answer box; then it is deleted.
             Raise(Boxes(editor, "panel3")[1]);
+            Raise(Boxes(editor, "panel4")[0]);
+            Click(editor, "buttDel");
+            Click(editor, "butAddW");
+            TextBox cat = Boxes(editor, "panel3")[1];
+            Raise(cat);
+            Type(cat, "kočka");
+            Assert.Single(Boxes(editor, "panel4"));
             Click(editor, "buttDelW");
             Click(editor, "buttSave");
 
             XElement book = SavedBook("First words");
-            Assert.Equal(new[] { "pejsek=dog", "dům=house" }, Words(book));
+            Assert.Equal(new[] { "pejsek=dog", "dům=home" }, Words(book));
             Assert.Equal("Local", book.Element("history").Elements("edit").Single().Value);
             Assert.Equal("<wordbook id=\"5\" />", XDocument.Load(Path.Combine(DataDir, "prac.dat")).Root.Elements().Single().ToString());
         }
@@ -129,7 +141,7 @@ namespace WordTester.Tests
         {
             FormWBAdd editor = EditFirstBook(OpenList());
             string file = Path.Combine(DataDir, "import.txt");
-            File.WriteAllText(file, "rabbit|králík|\nmouse|myš+myška|x\n", Encoding.Default);
+            File.WriteAllText(file, "rabbit|králík|\n\nmouse|myš+myška|x\nonly|one\n", Encoding.Default);
             Answer(() => Raise(Get<Panel>(editor, "panel6"), "DoubleClick"), file: file);
             Click(editor, "buttSave");
             Assert.Equal(new[] { "pes=dog", "kočka=cat", "dům=house+home", "králík=rabbit", "myš, myška=mouse" }, Words(SavedBook("First words")));
