@@ -92,8 +92,8 @@ namespace WordTester
 
             var history = from q in edel.Element("history").Elements("edit")
                           select q;
-            edn = new string[int.Parse(history.ToList().Count.ToString())];
-            edd = new string[int.Parse(history.ToList().Count.ToString())];
+            edn = new string[history.Count()];
+            edd = new string[history.Count()];
 
             int i = 0;
             foreach (var his in history)
@@ -126,14 +126,14 @@ namespace WordTester
             i = 0; int j;
             foreach (var vocabl in wordbook)
             {
-                string queryE = vocabl.Element("query").Value.ToString();
+                string queryE = vocabl.Element("query").Value;
                 var answer = from p in vocabl.Elements("answer")
                              select p;
                 string[] answerE = new string[answer.Count()];
                 j = 0;
                 foreach (var ans in answer)
                 {
-                    answerE[j] = ans.Value.ToString(); j++;
+                    answerE[j] = ans.Value; j++;
                 }
                 mwb[i] = new Wordbook(queryE, answerE);
                 i++;
@@ -344,7 +344,7 @@ namespace WordTester
             {
                 // A new id is the id of the last wordbook element plus one, so a last id of "7"
                 // gives 8. It stays 0 when the root is empty.
-                wbid = int.Parse(((from q in xml.Descendants("wordbook") select q.Attribute("id").Value).Last()).ToString()) + 1;
+                wbid = int.Parse((from q in xml.Descendants("wordbook") select q.Attribute("id").Value).Last()) + 1;
             }
             if (edid != null) { wbid = int.Parse(edid); }
 
